@@ -1,7 +1,9 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Resources;
 using System.Windows.Forms;
 using System.Globalization;
 using System.Drawing;
@@ -90,6 +92,7 @@ namespace LocalizationEditor
 
         private void ShowSearchTab()
         {
+            tabControl.SelectedTab = tabSearchResources;
         }
 
         #region ResourceClassKeys
@@ -177,7 +180,7 @@ namespace LocalizationEditor
         }
 
         /// <summary>
-        /// This fills the read-only text box with the Name cell (index 1) of the clicked row.
+        /// This fills the read-only text box with the Value cell (index 2) of the clicked row.
         /// </summary>
         private void dataGridView_CellClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -187,7 +190,7 @@ namespace LocalizationEditor
                 return;
             }
             DataGridViewRow row = dgvResourceValues.Rows[e.RowIndex];
-            textBoxSelectedResValue.Text = (row.Cells[1].Value as string);
+            textBoxSelectedResValue.Text = (row.Cells[2].Value as string);
         }
 
         /// <summary>
@@ -278,6 +281,8 @@ namespace LocalizationEditor
             listBoxUsingCI.DataSource = usedCultures;
             comboBoxCultures.DataSource = usedCultures;
             listBoxAvailableCI.DataSource = avaliableCultures;
+
+            EnableResourceButtons();
         }
 
         private void buttonAddCulture_Click(object sender, EventArgs e)
@@ -458,8 +463,8 @@ namespace LocalizationEditor
         {
 
             // The add button and the translate and generate menu items are enabled only while the
-            // available-cultures list and the class-key list both have entries.
-            bool activateButtons = (listBoxAvailableCI.Items.Count > 0) && (listBoxClassKeys.Items.Count > 0);
+            // cultures-in-use list and the class-key list both have entries.
+            bool activateButtons = (listBoxUsingCI.Items.Count > 0) && (listBoxClassKeys.Items.Count > 0);
 
             translateWithGoogleToolStripMenuItem.Enabled = generateResourceFilesToolStripMenuItem.Enabled = buttonAddResource.Enabled = activateButtons;
         }
@@ -628,8 +633,71 @@ namespace LocalizationEditor
             }
         }
 
+        /// <summary>
+        /// Translates every string of a chosen .resx file from the default culture into each other
+        /// culture in use, and writes them beside it as [file name].[culture].resx.
+        /// </summary>
         private void translateResXWithGoogleToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = "ResX files (*.resx)|*.resx";
+            if (dialog.ShowDialog(this) != DialogResult.OK)
+            {
+                return;
+            }
+            string filePath = Path.GetDirectoryName(dialog.FileName);
+            try
+            {
+                CultureInfo baseCulture = ResourceService.GetDefaultCulture().GetCultureFromName();
+                List<DictionaryEntry> texts = new List<DictionaryEntry>();
+                using (ResXResourceReader reader = new ResXResourceReader(dialog.FileName))
+                {
+                    texts.AddRange(reader.Cast<DictionaryEntry>().Where(entry => entry.Value is string));
+                }
+                foreach (ResourceCulture resourceCulture in ResourceService.GetCultures())
+                {
+                    CultureInfo culture = resourceCulture.GetCultureFromName();
+                    if (culture.Name == baseCulture.Name)
+                    {
+                        continue;
+                    }
+                    try
+                    {
+                        // Everything is translated before the file is opened, so a culture that
+                        // fails leaves no file behind.
+                        var translated = texts.ToDictionary(entry => (string)entry.Key
+                                                          , entry => TranslatorService.Translate((string)entry.Value, baseCulture, culture));
+                        string fileName = Path.GetFileNameWithoutExtension(dialog.FileName) + "." + culture.Name + ".resx";
+                        using (ResXResourceWriter writer = new ResXResourceWriter(Path.Combine(filePath, fileName)))
+                        {
+                            foreach (var item in translated)
+                            {
+                                writer.AddResource(item.Key, item.Value);
+                            }
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        if (ex.Message.Contains("Unsupported culture"))
+                        {
+                            MessageBox.Show(this
+                                , string.Format("[{0}] is an unsupported culture.", culture.DisplayName)
+                                , "Unsupported"
+                                , MessageBoxButtons.OK
+                                , MessageBoxIcon.Warning);
+                        }
+                        else
+                        {
+                            MessageBox.Show(ex.Message);
+                        }
+                    }
+                }
+                MessageBox.Show(this, "Translated ResX files have been built to: " + filePath, "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, "Error while translating the ResX file.  Message: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void buttonDeleteResKey_Click(object sender, EventArgs e)

@@ -1,0 +1,9 @@
+using System.Globalization;
+
+namespace GoogleTranslationApiServices
+{
+    public interface ITranslatorService
+    {
+        string Translate(string text, CultureInfo from, CultureInfo to);
+    }
+}

@@ -1,0 +1,8 @@
+namespace Localization.Repository
+{
+    public enum ResourceFileType
+    {
+        Res,
+        Resx
+    }
+}
