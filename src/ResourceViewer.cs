@@ -649,10 +649,10 @@ namespace LocalizationEditor
             try
             {
                 CultureInfo baseCulture = ResourceService.GetDefaultCulture().GetCultureFromName();
-                List<DictionaryEntry> texts = new List<DictionaryEntry>();
+                List<DictionaryEntry> texts;
                 using (ResXResourceReader reader = new ResXResourceReader(dialog.FileName))
                 {
-                    texts.AddRange(reader.Cast<DictionaryEntry>().Where(entry => entry.Value is string));
+                    texts = reader.Cast<DictionaryEntry>().Where(entry => entry.Value is string).ToList();
                 }
                 foreach (ResourceCulture resourceCulture in ResourceService.GetCultures())
                 {

@@ -9,7 +9,7 @@ namespace Localization.Repository
             Name = culture.Name;
         }
 
-        public string Name { get; set; }
+        public string Name { get; }
         public bool IsDefault { get; set; }
 
         public CultureInfo GetCultureFromName()
