@@ -91,7 +91,7 @@ namespace Localization.Repository.Repositories
                             Comment = r.IsDBNull(2) ? null : r.GetString(2),
                             IsTranslated = r.GetBoolean(3)
                         }
-                        , keyword ?? string.Empty, beginsWith, classKeyName, culture.Name));
+                        , keyword, beginsWith, classKeyName, culture.Name));
         }
 
         public void AddResource(string name, string value, string classKeyName, string comment)
