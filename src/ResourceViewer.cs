@@ -19,10 +19,12 @@ namespace LocalizationEditor
         ITranslatorService _translatorService;
         /// <summary>
         /// Tracks whether the culture being searched is the default culture. Editing, adding rows
-        /// and deleting keys all branch on this flag, so it must be refreshed whenever the culture
-        /// selection or the search changes.
+        /// and deleting keys all branch on this flag, so it is set by each search, together with
+        /// the class key and culture of the rows the grid shows.
         /// </summary>
         bool _isSearchUsingDefaultCulture = false;
+        string _searchClassKeyName;
+        CultureInfo _searchCulture;
         /// <summary>
         /// Any value of zero or less means a new class key is being added; a positive value is the
         /// id of the key being renamed. It starts at 0 and the cancel handler sets it to -1, and
@@ -157,6 +159,8 @@ namespace LocalizationEditor
 
             // Cultures are compared by Name, for example "en-US", rather than by object identity.
             _isSearchUsingDefaultCulture = (culture.Name == ResourceService.GetDefaultCulture().Name);
+            _searchClassKeyName = classKeyName;
+            _searchCulture = culture;
             
             if (_isSearchUsingDefaultCulture)
             {
@@ -215,16 +219,15 @@ namespace LocalizationEditor
                 return;
             }
 
-            var classKeyName = ResourceClassKeySelected.ClassKeyName;
+            var classKeyName = _searchClassKeyName;
             if (_isSearchUsingDefaultCulture)
             {
                 ResourceService.ModifyDefaultCulture(name, val, comment, classKeyName);
             }
             else
             {
-                // The selected culture is read again here, at save time, rather than from when the
-                // search ran.
-                ResourceService.Translate(name, val, classKeyName, ResourceCulturesSelected);
+                // The culture is the one the search ran in, not the one selected since.
+                ResourceService.Translate(name, val, classKeyName, _searchCulture);
                 // Ticks the IsTranslated cell so the row shows as translated without reloading the
                 // grid.
                 row.Cells[0].Value = true;
@@ -242,15 +245,13 @@ namespace LocalizationEditor
             {
                 if (ResourceCulturesSelected.Name == ResourceService.GetDefaultCulture().Name)
                 {
-                    _isSearchUsingDefaultCulture = true;
-                    // A red label marks that edits here change the default text. Row deletion is
+                    // A red label marks that a search here edits the default text. Row deletion is
                     // allowed only in this mode.
                     labelSearchCulture.ForeColor = Color.Red;
                     dgvResourceValues.AllowUserToDeleteRows = true;
                 }
                 else
                 {
-                    _isSearchUsingDefaultCulture = false;
                     labelSearchCulture.ForeColor = Color.Black;
                     dgvResourceValues.AllowUserToDeleteRows = false;
                 }
@@ -717,7 +718,7 @@ namespace LocalizationEditor
                 {
                     var row = dgvResourceValues.SelectedRows[0];
                     var resourceKeyName = row.Cells[1].Value as string;
-                    var classKeyName = ResourceClassKeySelected.ClassKeyName;
+                    var classKeyName = _searchClassKeyName;
                     ResourceService.RemoveResourceKey(resourceKeyName, classKeyName);
                     MessageBox.Show(this
                         , string.Format("Resource key [{0}] for class [{1}] was removed.", resourceKeyName, classKeyName)

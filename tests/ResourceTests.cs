@@ -113,6 +113,13 @@ namespace LocalizationEditor.Tests
                 var french = viewer.Store.SearchResourceText("Enr", true, "Strings", CultureInfo.GetCultureInfo("fr-FR")).Single();
                 Assert.True(french.Name == "Save" && french.IsTranslated);
                 Assert.Equal("Save now", viewer.Store.SearchResourceText("Save", true, "Strings", CultureInfo.GetCultureInfo("en-US"))[0].Value);
+
+                // Rows are saved in the class key and culture of their search, not in those selected since.
+                viewer.Get<ComboBox>("comboBoxClassKey").SelectedIndex = 0;
+                Select(viewer, "en-US");
+                Type(viewer, 0, 2, "Ouvrir le fichier");
+                Assert.Equal("Open", viewer.Store.SearchResourceText("Ouvrir le", true, "Strings", CultureInfo.GetCultureInfo("fr-FR")).Single().Name);
+                Assert.Equal("Open the saved file", viewer.Store.SearchResourceText("Open", true, "Strings", CultureInfo.GetCultureInfo("en-US")).Single().Value);
             }
         }
 
@@ -137,6 +144,10 @@ namespace LocalizationEditor.Tests
                 Assert.Equal(new[] { "Resource key [Open] for class [Strings] was removed." }, viewer.Click("buttonDeleteResKey", "OK"));
                 Assert.Equal(new[] { "Save=Save", "SaveAs=Save As" }, viewer.Rows());
                 Assert.Equal(2, viewer.Store.SearchResourceText("", false, "Strings", CultureInfo.GetCultureInfo("fr-FR")).Count);
+
+                viewer.Get<DataGridView>("dgvResourceValues").Rows[0].Selected = true;
+                viewer.Get<ComboBox>("comboBoxClassKey").SelectedIndex = 0;
+                Assert.Equal(new[] { "Resource key [Save] for class [Strings] was removed." }, viewer.Click("buttonDeleteResKey", "OK"));
             }
         }
     }
